@@ -240,7 +240,7 @@ namespace HSScoreKeeper
         /// font becomes 24pt. The result is always Microsoft Sans Serif, whatever the box's own
         /// font family.
         /// </summary>
-        public Font GetFontSize(TextBox textbox, String text, bool invalidate)
+        public static Font GetFontSize(TextBox textbox, String text, bool invalidate)
         {
             float scaleFactor = 0;
             float scaleFactorWidth= 0;
@@ -257,6 +257,11 @@ namespace HSScoreKeeper
             scaleFactorWidth = textbox.Width / textSize.Width;
 
             finalScaleFactor = Math.Min(scaleFactor, scaleFactorWidth);
+            // A box collapsed to nothing, as in the 0% row of a hidden sheet, keeps its font.
+            if (finalScaleFactor <= 0)
+            {
+                return textbox.Font;
+            }
 
             return new Font("Microsoft Sans Serif", textbox.Font.Size * finalScaleFactor);
         }

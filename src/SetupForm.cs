@@ -99,10 +99,10 @@ namespace HSScoreKeeper
                 e.Cancel = true;
                 return;
             }
-            this.regConfig.ScoreSize = Convert.ToInt32(textSize.Text);
 
             if (this.DialogResult != DialogResult.Cancel)
             {
+                this.regConfig.ScoreSize = Convert.ToInt32(textSize.Text);
                 // SelectedValue holds the mode ID from ControlLoader.ID, so it is converted to
                 // Int16 before the comparison.
                 if (this.regConfig.ScoreboardMode != Convert.ToInt16(this.modeCombo.SelectedValue))
