@@ -19,7 +19,6 @@ namespace HSScoreKeeper
         /// </summary>
         Form activeScoreboard;
 
-        private System.ComponentModel.IContainer components = null;
         private MenuStrip mainMenu;
         private ToolStripMenuItem setupMenuItem;
         private ToolStripMenuItem scoreboardMenuItem;
@@ -114,10 +113,6 @@ namespace HSScoreKeeper
         {
             if (disposing)
             {
-                if (components != null)
-                {
-                    components.Dispose();
-                }
                 this.scoreboardForm.Dispose();
                 this.scoreboardForm2.Dispose();
                 this.scoreboardForm3.Dispose();

@@ -216,6 +216,10 @@ namespace EShoe
             return game;
         }
 
+        /// <summary>
+        /// The player id of an add or change, refused unless it is one of the game's players and
+        /// its called score is one of the table's.
+        /// </summary>
         int Player(JObject game, JObject request)
         {
             int playerId = (int)request["playerId"];
