@@ -82,23 +82,16 @@ namespace HSScoreKeeper
         }
 
         /// <summary>
-        /// OK, or Yes when the mode changed, rebuilds from the new settings. Setup saves the sheet
-        /// count as soon as it is picked, so Cancel puts the old count back.
+        /// OK, or Yes when the mode changed, rebuilds from the new settings.
         /// </summary>
         private void setupMenuItem_Click(object sender, EventArgs e)
         {
-            int numberOfScoreSheets = this.regConfig.NumberOfScoreSheets;
-
             using (SetupForm setupForm = new SetupForm(this.regConfig, this.dataDA))
             {
                 DialogResult result = setupForm.ShowDialog(this);
                 if (result == DialogResult.OK || result == DialogResult.Yes)
                 {
                     this.LoadScoreSheets();
-                }
-                else
-                {
-                    this.regConfig.NumberOfScoreSheets = numberOfScoreSheets;
                 }
             }
         }

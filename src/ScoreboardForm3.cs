@@ -252,13 +252,18 @@ namespace HSScoreKeeper
                 return textbox.Font;
             }
 
-            SizeF textSize = textbox.CreateGraphics().MeasureString(text, textbox.Font);
+            SizeF textSize;
+            using (Graphics graphics = textbox.CreateGraphics())
+            {
+                textSize = graphics.MeasureString(text, textbox.Font);
+            }
             scaleFactor = textbox.Height / textSize.Height;
             scaleFactorWidth = textbox.Width / textSize.Width;
 
             finalScaleFactor = Math.Min(scaleFactor, scaleFactorWidth);
-            // A box collapsed to nothing, as in the 0% row of a hidden sheet, keeps its font.
-            if (finalScaleFactor <= 0)
+            // A box collapsed to nothing, as in the 0% row of a hidden sheet, keeps its font, and so
+            // does empty text, which measures nothing and gives no scale.
+            if (finalScaleFactor <= 0 || textSize.Width <= 0)
             {
                 return textbox.Font;
             }

@@ -142,6 +142,7 @@ namespace HSScoreKeeper
             scoreBoardMode = ScoreBoardMode;
             safeModeOn = SafeModeOn;
             remoteHostOn = RemoteHostOn;
+            flashingOn = FlashingOn;
 
             InitializeComponent();
         }
@@ -213,6 +214,7 @@ namespace HSScoreKeeper
             else
             {
                 cboCourt.DataSource = null;
+                games = null;
             }
             
             if (games != null)

@@ -11,6 +11,10 @@ namespace HSScoreKeeper
         RegConfig regConfig;
         DataAccess dataDA;
         ArrayList modesAL;
+        /// <summary>
+        /// The sheet count at Load, which closing without OK puts back.
+        /// </summary>
+        int numberOfScoreSheets;
         private IContainer components;
         private GroupBox groupBox1;
         private Label label5;
@@ -61,6 +65,7 @@ namespace HSScoreKeeper
                 if (Convert.ToInt16(clitem.ID) == this.regConfig.ScoreboardMode)
                     this.modeCombo.SelectedValue = Convert.ToString(this.regConfig.ScoreboardMode);
             }
+            this.numberOfScoreSheets = this.regConfig.NumberOfScoreSheets;
             // Setting Text to one of the listed items selects it, which can raise
             // SelectedValueChanged and rerun SetupColors.
             this.ScoreSheetsCombo.Text = this.regConfig.NumberOfScoreSheets.ToString();
@@ -83,9 +88,10 @@ namespace HSScoreKeeper
             bool change = false;
             int size = 0;
 
-            // This check runs before the DialogResult test, so a non-numeric or out-of-range size
-            // keeps the dialog open even when it is closed with Cancel.
-            if (!(Int32.TryParse(textSize.Text, out size)))
+            // Only OK checks the size: a non-numeric or out-of-range size keeps the dialog open,
+            // while Cancel or the close box discard it. Mono leaves DialogResult at None while the
+            // close box closes the dialog, so OK is tested for rather than Cancel.
+            if (this.DialogResult == DialogResult.OK && !(Int32.TryParse(textSize.Text, out size)))
             {
                 MessageBox.Show("Score Panel Size is not numeric");
                 e.Cancel = true;
@@ -93,14 +99,14 @@ namespace HSScoreKeeper
             }
 
             // The range is inclusive: 20 and 80 are accepted, while 19 and 81 are rejected.
-            if (size < 20 || size > 80)
+            if (this.DialogResult == DialogResult.OK && (size < 20 || size > 80))
             {
                 MessageBox.Show("Score Panel Size must be between 20 and 80");
                 e.Cancel = true;
                 return;
             }
 
-            if (this.DialogResult != DialogResult.Cancel)
+            if (this.DialogResult == DialogResult.OK)
             {
                 this.regConfig.ScoreSize = Convert.ToInt32(textSize.Text);
                 // SelectedValue holds the mode ID from ControlLoader.ID, so it is converted to
@@ -134,6 +140,10 @@ namespace HSScoreKeeper
                 if (change)
                     this.DialogResult = DialogResult.Yes;
             }
+            else
+            {
+                this.regConfig.NumberOfScoreSheets = this.numberOfScoreSheets;
+            }
         }
         private void OKButton_Click(object sender, EventArgs e)
         {
@@ -146,7 +156,8 @@ namespace HSScoreKeeper
         private void ScoreSheetsCombo_SelectedValueChanged(object sender, EventArgs e)
         {
             // This writes to regConfig at once, not at OK, because SetupColors reads the sheet
-            // count from regConfig. Typed text that is not a number makes Convert.ToInt16 throw.
+            // count from regConfig; closing without OK puts the count from Load back. The combo
+            // takes only its listed items, so its text is always a number.
             this.regConfig.NumberOfScoreSheets = Convert.ToInt16(this.ScoreSheetsCombo.Text);
             this.SetupColors();
         }
@@ -446,6 +457,7 @@ namespace HSScoreKeeper
             // 
             // ScoreSheetsCombo
             // 
+            ScoreSheetsCombo.DropDownStyle = ComboBoxStyle.DropDownList;
             ScoreSheetsCombo.FormattingEnabled = true;
             ScoreSheetsCombo.Items.AddRange(new object[] { "1", "2", "3", "4" });
             ScoreSheetsCombo.Location = new Point(156, 171);

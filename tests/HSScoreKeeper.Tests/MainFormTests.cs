@@ -24,6 +24,7 @@ namespace HSScoreKeeper.Tests
         {
             using (Session session = new Session())
             {
+                System.Exception okError = null;
                 Session.WhenOpen(f => f is SetupForm, setup =>
                 {
                     Assert.Equal(session.Url, Session.Find<TextBox>(setup, "txtURL").Text);
@@ -32,13 +33,23 @@ namespace HSScoreKeeper.Tests
                     Assert.Equal(Color.Yellow.ToArgb(), Session.Find<Button>(setup, "Color1Button").BackColor.ToArgb());
                     Assert.False(Session.Find<Button>(setup, "Color2Button").Visible);
 
-                    Session.Find<ComboBox>(setup, "ScoreSheetsCombo").SelectedItem = "2";
+                    ComboBox scoreSheets = Session.Find<ComboBox>(setup, "ScoreSheetsCombo");
+                    scoreSheets.SelectedItem = "2";
                     Assert.True(Session.Find<Button>(setup, "Color2Button").Visible);
                     Session.Find<Button>(setup, "Color1Button").BackColor = Color.Red;
                     Session.Find<ComboBox>(setup, "modeCombo").SelectedValue = "3";
                     Session.Find<TextBox>(setup, "textSize").Text = "50";
-                    Session.Find<Button>(setup, "OKButton").PerformClick();
+                    // A letter typed over the picked count is not taken. Should OK throw, Mono's
+                    // dialog no longer closes, so it is hidden to end the dialog.
+                    scoreSheets.Text = "x";
+                    okError = Record.Exception(Session.Find<Button>(setup, "OKButton").PerformClick);
+                    if (okError != null)
+                    {
+                        setup.Hide();
+                    }
                 }, () => session.ClickMenu("setupMenuItem"));
+
+                Assert.Null(okError);
 
                 // The mode changed, so the dialog closed with Yes and the window was rebuilt.
                 Assert.Equal(2, session.Sheets.Length);
@@ -58,21 +69,25 @@ namespace HSScoreKeeper.Tests
         }
 
         [Fact]
-        public void SetupCancelKeepsTheOldSettings()
+        public void SetupCancelOrTheCloseBoxKeepsTheOldSettings()
         {
             using (Session session = new Session())
             {
-                Session.WhenOpen(f => f is SetupForm, setup =>
+                // Close is what the close box calls; under Mono it leaves DialogResult at None.
+                foreach (System.Action<Form> close in new System.Action<Form>[] { setup => Session.Find<Button>(setup, "CancelButton").PerformClick(), setup => setup.Close() })
                 {
-                    Session.Find<ComboBox>(setup, "ScoreSheetsCombo").SelectedItem = "3";
-                    Session.Find<TextBox>(setup, "textSize").Text = "50";
-                    Session.Find<Button>(setup, "CancelButton").PerformClick();
-                }, () => session.ClickMenu("setupMenuItem"));
+                    Session.WhenOpen(f => f is SetupForm, setup =>
+                    {
+                        Session.Find<ComboBox>(setup, "ScoreSheetsCombo").SelectedItem = "3";
+                        Session.Find<TextBox>(setup, "textSize").Text = "50";
+                        close(setup);
+                    }, () => session.ClickMenu("setupMenuItem"));
 
-                Assert.Single(session.Sheets);
-                RegConfig saved = new RegConfig();
-                Assert.Equal(1, saved.NumberOfScoreSheets);
-                Assert.Equal(60, saved.ScoreSize);
+                    Assert.Single(session.Sheets);
+                    RegConfig saved = new RegConfig();
+                    Assert.Equal(1, saved.NumberOfScoreSheets);
+                    Assert.Equal(60, saved.ScoreSize);
+                }
             }
         }
 

@@ -101,6 +101,12 @@ namespace HSScoreKeeper.Tests
                 // ScoreSize (60) percent of the width goes to the two score columns.
                 Assert.InRange(score.Width, score.Parent.Width * 30 / 100 - 10, score.Parent.Width * 30 / 100);
 
+                // Empty ringers measure nothing, so the box keeps its font.
+                TextBox ringers = Session.Find<TextBox>(scoreboard, "p1s2Ringers");
+                float ringersSize = ringers.Font.Size;
+                scoreboard.Update(2, "Eva Ford", "3", "", "Gus Hale", "1", "1", "4", "1", false);
+                Assert.Equal(ringersSize, ringers.Font.Size);
+
                 RefitsOnResizeAndHidesOnClose(session, scoreboard, score);
             }
         }

@@ -162,6 +162,17 @@ namespace HSScoreKeeper.Tests
                 Assert.Equal("40", Session.Find<TextBox>(scoreboard, "p2s1Score").Text);
                 Assert.True(Session.Flashes(Session.Find<TextBox>(scoreboard, "p2s1Score")));
 
+                // A sheet made with flashing off shows the same finished game without flashing it.
+                using (Form form = new Form())
+                {
+                    Scoresheet quiet = new Scoresheet(3, null, null, scoreboard, 4, false, false, false, false, false, false, string.Empty);
+                    form.Controls.Add(quiet);
+                    form.Show();
+                    Session.LoadGame(quiet, 0, 0, 0);
+                    Assert.Equal("40", Session.Find<TextBox>(scoreboard, "p2s3Score").Text);
+                    Assert.False(Session.Flashes(Session.Find<TextBox>(scoreboard, "p2s3Score")));
+                }
+
                 Session.LoadGame(shoes, 1, 0, 0);
                 for (int frame = 0; frame < 19; frame++)
                 {
