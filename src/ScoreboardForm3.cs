@@ -102,22 +102,20 @@ namespace HSScoreKeeper
         /// </summary>
         public void Update(byte scoreSheetNumber, string p1LastName, string p1Score, string p1Ringers, string p2LastName, string p2Score, string p2Ringers, string shoes, string court, bool gameOver)
         {
-            string carIntStr = "";
-
             // For example, court "3" and shoes "12" give "3 : 12".
-            carIntStr = court + " : " + shoes;
+            string courtShoes = court + " : " + shoes;
             if (scoreSheetNumber == 1)
             {
                 p1s1Name.Text = p1LastName;
                 p2s1Name.Text = p2LastName;
                 p1s1Score.Font = GetFontSize(p1s1Score, p1Score, false);
                 p1s1Ringers.Font = GetFontSize(p1s1Ringers, p1Ringers, false);
-                s1CourtShoes.Font = GetFontSize(s1CourtShoes, carIntStr, false);
+                s1CourtShoes.Font = GetFontSize(s1CourtShoes, courtShoes, false);
                 p2s1Score.Font = GetFontSize(p2s1Score, p2Score, false);
                 p2s1Ringers.Font = GetFontSize(p2s1Ringers, p2Ringers, false);
                 p1s1Score.Text = p1Score;
                 p1s1Ringers.Text = p1Ringers;
-                s1CourtShoes.Text = carIntStr;
+                s1CourtShoes.Text = courtShoes;
                 p2s1Score.Text = p2Score;
                 p2s1Ringers.Text = p2Ringers;
                 g1Over = gameOver;
@@ -130,12 +128,12 @@ namespace HSScoreKeeper
                 p2s2Name.Text = p2LastName;
                 p1s2Score.Font = GetFontSize(p1s2Score, p1Score, false);
                 p1s2Ringers.Font = GetFontSize(p1s2Ringers, p1Ringers, false);
-                s2CourtShoes.Font = GetFontSize(s2CourtShoes, carIntStr, false);
+                s2CourtShoes.Font = GetFontSize(s2CourtShoes, courtShoes, false);
                 p2s2Score.Font = GetFontSize(p2s2Score, p2Score, false);
                 p2s2Ringers.Font = GetFontSize(p2s2Ringers, p2Ringers, false);
                 p1s2Score.Text = p1Score;
                 p1s2Ringers.Text = p1Ringers;
-                s2CourtShoes.Text = carIntStr;
+                s2CourtShoes.Text = courtShoes;
                 p2s2Score.Text = p2Score;
                 p2s2Ringers.Text = p2Ringers;
                 g2Over = gameOver;
@@ -148,12 +146,12 @@ namespace HSScoreKeeper
                 p2s3Name.Text = p2LastName;
                 p1s3Score.Font = GetFontSize(p1s3Score, p1Score, false);
                 p1s3Ringers.Font = GetFontSize(p1s3Ringers, p1Ringers, false);
-                s3CourtShoes.Font = GetFontSize(s3CourtShoes, carIntStr, false);
+                s3CourtShoes.Font = GetFontSize(s3CourtShoes, courtShoes, false);
                 p2s3Score.Font = GetFontSize(p2s3Score, p2Score, false);
                 p2s3Ringers.Font = GetFontSize(p2s3Ringers, p2Ringers, false);
                 p1s3Score.Text = p1Score;
                 p1s3Ringers.Text = p1Ringers;
-                s3CourtShoes.Text = carIntStr;
+                s3CourtShoes.Text = courtShoes;
                 p2s3Score.Text = p2Score;
                 p2s3Ringers.Text = p2Ringers;
                 g3Over = gameOver;
@@ -166,12 +164,12 @@ namespace HSScoreKeeper
                 p2s4Name.Text = p2LastName;
                 p1s4Score.Font = GetFontSize(p1s4Score, p1Score, false);
                 p1s4Ringers.Font = GetFontSize(p1s4Ringers, p1Ringers, false);
-                s4CourtShoes.Font = GetFontSize(s4CourtShoes, carIntStr, false);
+                s4CourtShoes.Font = GetFontSize(s4CourtShoes, courtShoes, false);
                 p2s4Score.Font = GetFontSize(p2s4Score, p2Score, false);
                 p2s4Ringers.Font = GetFontSize(p2s4Ringers, p2Ringers, false);
                 p1s4Score.Text = p1Score;
                 p1s4Ringers.Text = p1Ringers;
-                s4CourtShoes.Text = carIntStr;
+                s4CourtShoes.Text = courtShoes;
                 p2s4Score.Text = p2Score;
                 p2s4Ringers.Text = p2Ringers;
                 g4Over = gameOver;
