@@ -190,14 +190,14 @@ namespace HSScoreKeeper
         {
             DisableForm();
             classID = cboClass.SelectedValue.ToString();
-            foreach (DataAccess.EventClass scc in classes)
+            foreach (DataAccess.EventClass eventClass in classes)
             {
                 // If no class matches, endAtShoesPoints and gameEndFormat keep the values from the
                 // previous class.
-                if(scc.eventClassId == int.Parse(classID))
+                if(eventClass.eventClassId == int.Parse(classID))
                 {
-                    endAtShoesPoints = scc.endAtShoesPoints;
-                    gameEndFormat = scc.gameEndFormat;
+                    endAtShoesPoints = eventClass.endAtShoesPoints;
+                    gameEndFormat = eventClass.gameEndFormat;
                 }
             }
             
