@@ -77,9 +77,9 @@ namespace HSScoreKeeper
             this.Color3Button.BackColor = Color.FromArgb(this.regConfig.ColorColumnThree);
             this.Color4Button.BackColor = Color.FromArgb(this.regConfig.ColorColumnFour);
 
-            this.txtURL.Text = this.regConfig.EShoeURL.ToString();
-            this.txtEvent.Text = this.regConfig.CurrentTournament.ToString();
-            this.txtToken.Text = this.regConfig.EShoeToken.ToString();
+            this.txtURL.Text = this.regConfig.EShoeURL;
+            this.txtEvent.Text = this.regConfig.CurrentTournament;
+            this.txtToken.Text = this.regConfig.EShoeToken;
 
             this.SetupColors();
         }
